@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+using QuasaVia;
+using VGCore;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// DocumentAfterSave event
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void DIVGApplicationEvents_DocumentAfterSaveEventHandler([In][MarshalAs(UnmanagedType.Interface)] VGCore.Document Doc, [In] bool SaveAs, [In][MarshalAs(UnmanagedType.BStr)] string FileName);
+}
