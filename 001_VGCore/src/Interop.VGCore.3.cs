@@ -8,6 +8,7 @@ namespace VGCore
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices.CustomMarshalers;
 
+#if false // built in Interop.QuasaVia
 	/// <summary>
 	/// Creatable COM class for one node of an object tree; calls go straight through the interop
 	/// layer, so every member is an extern stub with no managed body.
@@ -79,6 +80,7 @@ namespace VGCore
 		public virtual extern TreeNode CleanGroupNode([In, MarshalAs(UnmanagedType.Interface)] TreeNode GroupNode);
 
 	}
+#endif
 
 	/// <summary>
 	/// Collection of document windows, enumerable through the same NewEnum adapter as the other
@@ -118,6 +120,7 @@ namespace VGCore
         public virtual extern View AddActiveView([In, MarshalAs(UnmanagedType.BStr)] string Name);
     }
 
+#if false // built in Interop.QuasaVia
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("12C100B1-3D51-9CAB-4669-130BF27EB0CE"), ComImport()]
 	public class ViewClass : IVGView, View
 	{
@@ -128,6 +131,7 @@ namespace VGCore
 		public virtual extern void Delete();
 
 	}
+#endif
 
     /// <summary>
     /// Hosts view windows and nested hosts, so layouts can be built as a tree of hosts.

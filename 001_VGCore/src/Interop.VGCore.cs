@@ -276,6 +276,7 @@ namespace VGCore
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern SnapPoint Auto();
     }
+#if false // built in Interop.QuasaVia
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("12C1007C-3D51-9CAB-4669-130BF27EB0CE")]
@@ -541,4 +542,5 @@ namespace VGCore
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743880)]
         public virtual extern bool LoadFill([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.InteropServices.OutAttribute()] out FillMetadata Metadata);
     }
+#endif
 }

@@ -252,6 +252,7 @@ namespace VGCore
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 	}
+#if false // built in Interop.QuasaVia
 	/// <summary>
 	/// Creatable import filter coclass; Reset, Finish and ShowDialog are the only members declared
 	/// on it here.
@@ -277,4 +278,5 @@ namespace VGCore
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public extern virtual bool ShowDialog([In] int hWnd = 0);
 	}
+#endif
 }

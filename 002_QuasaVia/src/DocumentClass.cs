@@ -862,5 +862,33 @@ namespace QuasaVia
         [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void _GetPrintDocument([global::System.Runtime.InteropServices.ComAliasName("VGCore.INT_PTR")] out int pDoc);
+
+        public virtual extern event DIVGDocumentEvents_QueryCloseEventHandler QueryClose;
+        public virtual extern event DIVGDocumentEvents_QuerySaveEventHandler QuerySave;
+        public virtual extern event DIVGDocumentEvents_QueryPrintEventHandler QueryPrint;
+        public virtual extern event DIVGDocumentEvents_QueryExportEventHandler QueryExport;
+        public virtual extern event DIVGDocumentEvents_OpenEventHandler Open;
+        public virtual extern event DIVGDocumentEvents_CloseEventHandler DIVGDocumentEvents_Event_Close;
+        public virtual extern event DIVGDocumentEvents_BeforeSaveEventHandler BeforeSave;
+        public virtual extern event DIVGDocumentEvents_AfterSaveEventHandler AfterSave;
+        public virtual extern event DIVGDocumentEvents_BeforePrintEventHandler BeforePrint;
+        public virtual extern event DIVGDocumentEvents_AfterPrintEventHandler AfterPrint;
+        public virtual extern event DIVGDocumentEvents_BeforeExportEventHandler BeforeExport;
+        public virtual extern event DIVGDocumentEvents_AfterExportEventHandler AfterExport;
+        public virtual extern event DIVGDocumentEvents_LayerCreateEventHandler LayerCreate;
+        public virtual extern event DIVGDocumentEvents_LayerDeleteEventHandler LayerDelete;
+        public virtual extern event DIVGDocumentEvents_LayerActivateEventHandler LayerActivate;
+        public virtual extern event DIVGDocumentEvents_LayerChangeEventHandler LayerChange;
+        public virtual extern event DIVGDocumentEvents_PageCreateEventHandler PageCreate;
+        public virtual extern event DIVGDocumentEvents_PageDeleteEventHandler PageDelete;
+        public virtual extern event DIVGDocumentEvents_PageActivateEventHandler PageActivate;
+        public virtual extern event DIVGDocumentEvents_PageChangeEventHandler PageChange;
+        public virtual extern event DIVGDocumentEvents_ShapeCreateEventHandler ShapeCreate;
+        public virtual extern event DIVGDocumentEvents_ShapeDeleteEventHandler ShapeDelete;
+        public virtual extern event DIVGDocumentEvents_ShapeMoveEventHandler ShapeMove;
+        public virtual extern event DIVGDocumentEvents_ShapeTransformEventHandler ShapeTransform;
+        public virtual extern event DIVGDocumentEvents_ShapeDistortEventHandler ShapeDistort;
+        public virtual extern event DIVGDocumentEvents_ShapeChangeEventHandler ShapeChange;
+        public virtual extern event DIVGDocumentEvents_SelectionChangeEventHandler SelectionChange;
     }
 }

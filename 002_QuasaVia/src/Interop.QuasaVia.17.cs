@@ -227,7 +227,7 @@ namespace QuasaVia
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743816)]
-        public virtual extern global::VGCore.TextTabPosition Add([global::System.Runtime.InteropServices.InAttribute()] double Position, [global::System.Runtime.InteropServices.InAttribute()] global::VGCore.cdrTextTabAlignment Alignment = default(global::VGCore.cdrTextTabAlignment), [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool Leadered);
+        public virtual extern global::VGCore.TextTabPosition Add([global::System.Runtime.InteropServices.InAttribute()] double Position, [global::System.Runtime.InteropServices.InAttribute()] global::VGCore.cdrTextTabAlignment Alignment = default(global::VGCore.cdrTextTabAlignment), [global::System.Runtime.InteropServices.InAttribute()] bool Leadered = false);
         
         /// <summary>
         /// Takes the same arguments as Add but returns nothing. Position is passed through
@@ -235,7 +235,7 @@ namespace QuasaVia
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743817)]
-        public virtual extern void AddEvery([global::System.Runtime.InteropServices.InAttribute()] double Position, [global::System.Runtime.InteropServices.InAttribute()] global::VGCore.cdrTextTabAlignment Alignment = default(global::VGCore.cdrTextTabAlignment), [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool Leadered);
+        public virtual extern void AddEvery([global::System.Runtime.InteropServices.InAttribute()] double Position, [global::System.Runtime.InteropServices.InAttribute()] global::VGCore.cdrTextTabAlignment Alignment = default(global::VGCore.cdrTextTabAlignment), [global::System.Runtime.InteropServices.InAttribute()] bool Leadered = false);
     }
     
     /// <summary>

@@ -7,7 +7,7 @@ namespace QuasaVia
     /// <summary>
     /// Interface defines by Cyrofen.
     /// </summary>
-    [System.Runtime.CompilerServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.GuidAttribute("2FBA005C-B5E2-C3B0-412E-C843C16BAFDB")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(OLEClass))]
@@ -17,7 +17,7 @@ namespace QuasaVia
     /// <summary>
     /// Interface defines by Cyrofen.
     /// </summary>
-    [System.Runtime.CompilerServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.GuidAttribute("2FBA005A-B5E2-C3B0-412E-C843C16BAFDB")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ObjectSnapPointClass))]
@@ -27,7 +27,7 @@ namespace QuasaVia
     /// <summary>
     /// Interface defines by Cyrofen.
     /// </summary>
-    [System.Runtime.CompilerServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.GuidAttribute("2FBA005E-B5E2-C3B0-412E-C843C16BAFDB")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(OutlineClass))]
@@ -37,7 +37,7 @@ namespace QuasaVia
     /// <summary>
     /// Interface defines by Cyrofen.
     /// </summary>
-    [System.Runtime.CompilerServices.TypeIdentifierAttribute()]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.GuidAttribute("2FBA005F-B5E2-C3B0-412E-C843C16BAFDB")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(OutlineStyleClass))]

@@ -20,7 +20,7 @@ namespace QuasaVia
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern Style get_Style();
+        public virtual extern VGCore.Style get_Style();
         [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern cdrFillStyleType get_Type();
         /// <summary>
@@ -133,9 +133,9 @@ namespace QuasaVia
         /// place, because no setter exists to assign a new one.
         /// </summary>
         [DispId(0x6002002d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Color get_PrimaryColor();
+        public virtual extern VGCore.Color get_PrimaryColor();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002002e)][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Color get_SecondaryColor();
+        public virtual extern VGCore.Color get_SecondaryColor();
         /// <summary>
         /// MirrorFillX and MirrorFillY are separate properties from MirrorFill at 0x29. Each keeps
         /// its own dispatch id.
@@ -207,13 +207,13 @@ namespace QuasaVia
         /// not as an exception.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020047)]
-        public virtual extern bool SaveFill([MarshalAs(UnmanagedType.BStr), In] string FileName, [MarshalAs(UnmanagedType.Interface), In, Optional] FillMetadata Metadata);
+        public virtual extern bool SaveFill([MarshalAs(UnmanagedType.BStr), In] string FileName, [MarshalAs(UnmanagedType.Interface), In, Optional] VGCore.FillMetadata Metadata);
         /// <summary>
         /// The out Metadata is marked optional for callers who bind late. In C# an argument must
         /// still be supplied, and it holds whatever the COM side returned once the call completes.
         /// </summary>
         [DispId(0x60020048), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern bool LoadFill([In, MarshalAs(UnmanagedType.BStr)] string FileName, [Optional, MarshalAs(UnmanagedType.Interface)] out FillMetadata Metadata);
+        public virtual extern bool LoadFill([In, MarshalAs(UnmanagedType.BStr)] string FileName, [Optional, MarshalAs(UnmanagedType.Interface)] out VGCore.FillMetadata Metadata);
     }
 
     /// <summary>
@@ -229,6 +229,6 @@ namespace QuasaVia
         /// interface, so the two do not collide.
         /// </summary>
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Style get_Style();
+        public virtual extern VGCore.Style get_Style();
     }
 }

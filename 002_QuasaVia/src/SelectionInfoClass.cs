@@ -23,7 +23,7 @@ namespace QuasaVia
         /// does not shift later ids; each id must be copied explicitly.
         /// </summary>
         [DispId(0x60020000)]
-        public virtual extern Application Application { [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern VGCore.Application Application { [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         /// <summary>
         /// MarshalAs(UnmanagedType.Interface) returns the native interface pointer wrapped in a
@@ -31,7 +31,7 @@ namespace QuasaVia
         /// through that wrapper for as long as it stays reachable.
         /// </summary>
         [DispId(0x60020001)]
-        public virtual extern Document Parent { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern VGCore.Document Parent { [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         /// <summary>
         /// Plain int getter with no marshalling attribute; the value crosses the interop boundary

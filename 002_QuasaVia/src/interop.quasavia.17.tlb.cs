@@ -60,13 +60,9 @@ namespace QuasaVia
 			get;
 		}
 
-		/// <summary>
-		/// The attribute is repeated on the method and on the declaration; both must carry the same
-		/// DispId.
-		/// </summary>
 		[DispId(1610743814)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610743814)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern VGCore.ArrowHead BindToDocument([In, MarshalAs(UnmanagedType.Interface)] VGCore.Document Document);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610743815)]
@@ -189,7 +185,7 @@ namespace QuasaVia
 		/// apart from FlipVertical and must stay declared so the vtable layout still matches the
 		/// interface.
 		/// </summary>
-		[TypeLibFunc(((short)(0x40))), DispId(1610743825)]
+		[DispId(1610743825)]
 		public virtual extern bool FlipVerical
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(((short)(0x40))), DispId(1610743825)]

@@ -1,9 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using QuasaVia;
 using VGCore;
 
-namespace QuasaVia
+namespace VGCore
 {
 	/// <summary>
 	/// Sequential layout with Pack=8 must match the native record, because the curve info calls

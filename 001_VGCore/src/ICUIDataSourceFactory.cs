@@ -1,0 +1,11 @@
+namespace VGCore
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("B0580004-9AA4-44FD-9547-4F91EB757AC4")]
+    public interface ICUIDataSourceFactory
+    {
+    }
+}

@@ -1,0 +1,20 @@
+namespace VGCore
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("B058000F-9AA4-44FD-9547-4F91EB757AC4")]
+    public interface ICyrofenExportFilter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        void Reset();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        void Finish();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        bool ShowDialog([In][Optional( )] [DefaultParameterValue(0)] int hWnd);
+    }
+}

@@ -1,0 +1,37 @@
+namespace VGCore
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("B0580026-9AA4-44FD-9547-4F91EB757AC4")]
+    public interface IVGColorProfiles : IEnumerable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ColorProfile get_Item([In, MarshalAs(UnmanagedType.Struct)] object IndexOrName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743809)]
+        int get_Count();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743811)]
+        clrDeviceType get_DeviceType();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(1610743812)]
+        bool SelectByName([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743813)]
+        bool Install([In, MarshalAs(UnmanagedType.BStr)] string FileName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [DispId(1610743814)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ColorProfile get_GenericProfile();
+    }
+}

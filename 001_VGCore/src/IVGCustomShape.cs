@@ -1,0 +1,12 @@
+namespace VGCore
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("B058002F-9AA4-44FD-9547-4F91EB757AC4")]
+    public interface IVGCustomShape
+    {
+        string TypeID { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+    }
+}

@@ -1,0 +1,22 @@
+namespace VGCore
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("B058005E-9AA4-44FD-9547-4F91EB757AC4")]
+    public interface IVGHatchPatterns : IEnumerable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)]
+        int get_Count();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        HatchPattern get_Item([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)]
+        void Reset();
+    }
+}

@@ -1,0 +1,24 @@
+namespace VGCore
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("B05800AA-9AA4-44FD-9547-4F91EB757AC4")]
+    public interface IVGSymbolDefinitions : IEnumerable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        SymbolDefinition get_Item([In] [MarshalAs(UnmanagedType.Struct)] object IndexOrName);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1610743809)]
+        int get_Count();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+    }
+}

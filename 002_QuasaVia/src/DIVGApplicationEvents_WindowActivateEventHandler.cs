@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+using QuasaVia;
+using VGCore;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// WindowActivate event
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void DIVGApplicationEvents_WindowActivateEventHandler([In][MarshalAs(UnmanagedType.Interface)] VGCore.Document Doc, [In][MarshalAs(UnmanagedType.Interface)] VGCore.Window Window);
+}

@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+using QuasaVia;
+using VGCore;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// AfterExport event
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void DIVGDocumentEvents_AfterExportEventHandler([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] VGCore.cdrFilter Filter, [In] bool SaveBitmap);
+}
