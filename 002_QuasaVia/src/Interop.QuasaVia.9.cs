@@ -9,7 +9,7 @@ namespace QuasaVia
     /// </summary>
     [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    [System.Runtime.InteropServices.GuidAttribute("2FBA005C-B5E2-C3B0-412E-C843C16BAFDB")]
+    [System.Runtime.InteropServices.GuidAttribute("2FBA0059-B5E2-C3B0-412E-C843C16BAFDB")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(OLEClass))]
     public interface OLE : IVGOLE {
     }
@@ -19,7 +19,7 @@ namespace QuasaVia
     /// </summary>
     [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    [System.Runtime.InteropServices.GuidAttribute("2FBA005A-B5E2-C3B0-412E-C843C16BAFDB")]
+    [System.Runtime.InteropServices.GuidAttribute("2FBA0058-B5E2-C3B0-412E-C843C16BAFDB")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ObjectSnapPointClass))]
     public interface ObjectSnapPoint : IVGObjectSnapPoint {
     }
@@ -29,7 +29,7 @@ namespace QuasaVia
     /// </summary>
     [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    [System.Runtime.InteropServices.GuidAttribute("2FBA005E-B5E2-C3B0-412E-C843C16BAFDB")]
+    [System.Runtime.InteropServices.GuidAttribute("2FBA005A-B5E2-C3B0-412E-C843C16BAFDB")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(OutlineClass))]
     public interface Outline : IVGOutline {
     }
@@ -39,7 +39,7 @@ namespace QuasaVia
     /// </summary>
     [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-    [System.Runtime.InteropServices.GuidAttribute("2FBA005F-B5E2-C3B0-412E-C843C16BAFDB")]
+    [System.Runtime.InteropServices.GuidAttribute("2FBA005B-B5E2-C3B0-412E-C843C16BAFDB")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(OutlineStyleClass))]
     public interface OutlineStyle : IVGOutlineStyle {
     }
