@@ -34,6 +34,18 @@ public class DeclarationTests
     }
 
     [Fact]
+    public void EveryMemberOfACoclassBelongsToOneOfItsInterfaces()
+    {
+        var faults = from type in Types
+                     where type.IsClass && type.IsImport
+                     let mapped = type.GetInterfaces().SelectMany(i => type.GetInterfaceMap(i).TargetMethods).ToList()
+                     from method in type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                     where !mapped.Contains(method)
+                     select type.FullName + "." + method.Name;
+        Assert.Empty(faults);
+    }
+
+    [Fact]
     public void EveryCoclassInterfaceNamesAClassThatImplementsItUnderItsGuid()
     {
         var faults = from type in Types

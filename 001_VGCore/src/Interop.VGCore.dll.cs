@@ -14,6 +14,24 @@ namespace VGCore
 	[ComImport]
 	public interface IVGView
 	{
+		Application Application { [DispId(1610743808)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		Views Parent { [DispId(1610743809)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		string Name { [DispId(1610743810)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1610743810)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		double OriginX { [DispId(1610743812)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743812)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		double OriginY { [DispId(1610743814)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743814)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		bool UsePage { [DispId(1610743816)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743816)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		Page Page { [DispId(1610743818)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1610743818)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		bool UseZoom { [DispId(1610743820)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743820)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		double Zoom { [DispId(1610743822)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743822)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
 		[DispId(1610743824)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void Activate();
@@ -179,6 +197,38 @@ namespace VGCore
 	[ComImport]
 	public interface IVGTreeNode
 	{
+		cdrTreeNodeType Type { [DispId(1610743808)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		cdrShapeType ShapeType { [DispId(1610743809)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		Shape Shape { [DispId(1610743810)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		Shape VirtualShape { [DispId(1610743811)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		Page Page { [DispId(1610743812)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		Layer Layer { [DispId(1610743813)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		Document Document { [DispId(1610743814)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		TreeNode Next { [DispId(1610743815)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		TreeNode Previous { [DispId(1610743816)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		TreeNode Parent { [DispId(1610743817)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		TreeNode FirstChild { [DispId(1610743818)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		TreeNode LastChild { [DispId(1610743819)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		TreeNodes Children { [DispId(1610743820)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		bool IsGroupChild { [DispId(1610743821)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		bool Selected { [DispId(1610743822)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		TreeNode NextSelected { [DispId(1610743823)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
 		/// <summary>
 		/// UnLink, the LinkBefore, LinkAfter and LinkAsChildOf calls, and the Move calls all take
 		/// or return TreeNode values marshaled as COM interfaces.
@@ -238,12 +288,20 @@ namespace VGCore
 		[DispId(1610743836)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void SwapGroupData([In][MarshalAs(UnmanagedType.Interface)] TreeNode GroupNode);
+
+		int Handle { [DispId(1610743837)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		string Name { [DispId(1610743838)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1610743838)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
 	}
 	[Guid("B0580090-9AA4-44FD-9547-4F91EB757AC4")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IVGTreeNodes : IEnumerable
 	{
+		TreeNode this[[In] int Index] { [DispId(0)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		int Count { [DispId(1610743809)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 		/// <summary>
 		/// Same enumerator bridge, letting foreach walk the tree nodes.
 		/// </summary>
