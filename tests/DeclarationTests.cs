@@ -55,4 +55,17 @@ public class DeclarationTests
                      select type.FullName;
         Assert.Empty(faults);
     }
+
+    [Fact]
+    public void NoTwoTypesShareAGuidButAClassAndItsCoclassInterfaces()
+    {
+        var faults = from type in Types
+                     where type.IsDefined(typeof(GuidAttribute), false)
+                     group type by type.GUID into same
+                     where same.Count() > 1
+                     let coclasses = same.Where(t => t.IsClass).ToList()
+                     where coclasses.Count != 1 || same.Any(t => t != coclasses[0] && t.GetCustomAttribute<CoClassAttribute>()?.CoClass != coclasses[0])
+                     select string.Join(" = ", same.Select(t => t.FullName));
+        Assert.Empty(faults);
+    }
 }

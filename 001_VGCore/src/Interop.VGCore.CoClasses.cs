@@ -322,7 +322,7 @@ namespace VGCore
     public interface SymbolLibraries : IVGSymbolLibraries { }
     [ComImport, Guid("12C1009A-3D51-9CAB-4669-130BF27EB0CE")]
     public interface SymbolLibrary : IVGSymbolLibrary { }
-    [ComImport, Guid("12C10001-3D51-9CAB-4669-130BF27EB0CE")]
+    [ComImport, Guid("12C100C8-3D51-9CAB-4669-130BF27EB0CE")]
     public interface SystemPrinters : IPrnVBAPrinters { }
     [ComImport, Guid("12C1009B-3D51-9CAB-4669-130BF27EB0CE")]
     public interface Text : IVGText { }
@@ -358,7 +358,7 @@ namespace VGCore
     public interface TraceSettings : IVGTraceSettings { }
     [ComImport, Guid("12C100AB-3D51-9CAB-4669-130BF27EB0CE")]
     public interface Transparency : IVGTransparency { }
-    [ComImport, Guid("12C1000E-3D51-9CAB-4669-130BF27EB0CE")]
+    [ComImport, Guid("12C100C9-3D51-9CAB-4669-130BF27EB0CE")]
     public interface TrapLayer : IPrnVBATrapLayer { }
     [ComImport, Guid("12C100AC-3D51-9CAB-4669-130BF27EB0CE")]
     public interface TreeManager : IVGTreeManager { }
